@@ -119,17 +119,11 @@ namespace PrinterConfigure.Tests
                 Assert.Equal(16, serial.MaxLength);
 
                 MethodInfo keyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
-                foreach (char key in "09AZ.\b")
+                foreach (char key in "09AZ.\baz-/ ")
                 {
                     KeyPressEventArgs press = new KeyPressEventArgs(key);
                     keyPress.Invoke(serial, new object[] { press });
-                    Assert.False(press.Handled, "'" + key + "' is refused");
-                }
-                foreach (char key in "az-/ ")
-                {
-                    KeyPressEventArgs press = new KeyPressEventArgs(key);
-                    keyPress.Invoke(serial, new object[] { press });
-                    Assert.True(press.Handled, "'" + key + "' is taken");
+                    Assert.True("az-/ ".IndexOf(key) >= 0 == press.Handled, "'" + key + "'");
                 }
             }
         }
