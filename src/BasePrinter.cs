@@ -17,7 +17,6 @@ namespace BRITETO.Printer
         const int Timeout = 3000;
 
         private TcpClient client;
-        private NetworkStream stream;
 
         /// <summary>
         /// The model name that the printer was created for.
@@ -65,9 +64,8 @@ namespace BRITETO.Printer
                 tcp.Close();
                 throw new IOException("The printer at " + Address + " can't be reached: " + exp.GetBaseException().Message, exp);
             }
+            tcp.ReceiveTimeout = Timeout;
             client = tcp;
-            stream = client.GetStream();
-            stream.ReadTimeout = Timeout;
         }
 
         /// <summary>
@@ -77,7 +75,6 @@ namespace BRITETO.Printer
         {
             client.Close();
             client = null;
-            stream = null;
         }
 
         /// <summary>
@@ -85,7 +82,7 @@ namespace BRITETO.Printer
         /// </summary>
         public void WriteData(byte[] data, int len)
         {
-            stream.Write(data, 0, len);
+            client.GetStream().Write(data, 0, len);
         }
 
         /// <summary>
@@ -96,7 +93,7 @@ namespace BRITETO.Printer
             byte[] data = new byte[len];
             for (int got = 0; got < len; )
             {
-                int n = stream.Read(data, got, len - got);
+                int n = client.GetStream().Read(data, got, len - got);
                 if (n == 0)
                 {
                     throw new IOException("The printer closed the connection.");
