@@ -94,10 +94,11 @@ namespace BRITETO.Printer
                 cmbPrintColumn.Text = p_gds.GetVal(PrinterGDS.PARA_print_column_72mm);
                 txtStandBy.Text = p_gds.GetVal(PrinterGDS.PARA_usb_serial_no);
 			}
-			catch
+			catch(Exception exp)
 			{
-				// A read error is ignored. Every field after the failing one keeps its designer
-				// default.
+				// A read error is shown, as saving does: every field after the failing one keeps
+				// its designer default.
+				MessageBox.Show(exp.Message);
 				return ;
 			}
             finally

@@ -610,7 +610,7 @@ namespace BRITETO.Printer
         /// line.
         /// </summary>
         public static string NIsbtnDFU
-            = Deli_POS + ",HM-C400,MPT-II-LV,MPT-III,";
+            = Deli_POS + ",HM-C400,MPTII-LV,MPT-III,";
 
         /// <summary>
         /// KM-1100 is also in HLP106S_UE_ParameterSetting.

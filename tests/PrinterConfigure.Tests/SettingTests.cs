@@ -13,12 +13,23 @@ namespace PrinterConfigure.Tests
             "cmbPaperWidth", "cmbDPI", "cmbEmulation", "cmbJISMode", "cmbLanguageMode", "cmbTopMargin",
             "cmbLanMulticonn", "cmbUSBSNLen", "cmbUSBSNSwitch", "cmbUSBClass", "cmbPrintColumn", "txtStandBy" };
 
-        static FormSetting_SPL900 Open(string address)
+        /// <summary>
+        /// Opens the dialog. Its Load shows no message, or, where loadError is given, one that holds it.
+        /// </summary>
+        static FormSetting_SPL900 Open(string address, string loadError = null)
         {
             BasePrinter printer = PrinterUtility.CreatePrinterObject("SP-L900");
             printer.Address = address;
             FormSetting_SPL900 form = new FormSetting_SPL900(printer);
-            form.Show();
+            string message = Ui.Message(form.Show);
+            if (loadError == null)
+            {
+                Assert.Null(message);
+            }
+            else
+            {
+                Assert.Contains(loadError, message);
+            }
             return form;
         }
 
@@ -94,7 +105,7 @@ namespace PrinterConfigure.Tests
             free.Start();
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
-            using (Form form = Open("127.0.0.1:" + port))
+            using (Form form = Open("127.0.0.1:" + port, "can't be reached"))
             {
                 Assert.All(Shown(form), Assert.Empty);
                 Choose(form, Changed);

@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -22,9 +23,18 @@ namespace PrinterConfigure.Tests
 
         /// <summary>
         /// Clicks the button and returns the text of the message box that the click shows, closing
-        /// it, or null where none is shown. Mono's message box is a modal Form.
+        /// it, or null where none is shown.
         /// </summary>
         public static string Click(Form form, string button)
+        {
+            return Message(Get<Button>(form, button).PerformClick);
+        }
+
+        /// <summary>
+        /// Runs the action and returns the text of the message box that it shows, closing it, or
+        /// null where none is shown. Mono's message box is a modal Form.
+        /// </summary>
+        public static string Message(Action action)
         {
             string text = null;
             using (Timer timer = new Timer { Interval = 100 })
@@ -43,7 +53,7 @@ namespace PrinterConfigure.Tests
                     }
                 };
                 timer.Start();
-                Get<Button>(form, button).PerformClick();
+                action();
             }
             return text;
         }
