@@ -156,7 +156,6 @@ namespace BRITETO.Printer
                     p_gds.SetVal(PrinterGDS.PARA_usb_sn_num, cmbUSBSNLen.Text.ToLower());
                     // 設定USB序列號
                     byte[] snCmd = new byte[6 + int.Parse(cmbUSBSNLen.Text) + 1];
-                    byte[] data = new byte[int.Parse(cmbUSBSNLen.Text)];
                     snCmd[0] = 0x1b;
                     snCmd[1] = 0x23;
                     snCmd[2] = 0x23;
@@ -165,7 +164,7 @@ namespace BRITETO.Printer
                     // the earlier settings were already written.
                     snCmd[4] = byte.Parse(cmbUSBSNLen.Text);
                     snCmd[5] = 0x2c;
-                    data = System.Text.Encoding.ASCII.GetBytes(txtStandBy.Text);
+                    byte[] data = System.Text.Encoding.ASCII.GetBytes(txtStandBy.Text);
                     // Only the first length bytes of the text are copied. The length check before
                     // opening the port is what keeps data[idx] in range, so a shorter text would
                     // throw IndexOutOfRange here.
